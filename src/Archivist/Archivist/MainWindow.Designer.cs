@@ -146,6 +146,7 @@ namespace Archivist {
             this.extractContextMenu.Name = "extractContextMenu";
             this.extractContextMenu.Size = new System.Drawing.Size(141, 22);
             this.extractContextMenu.Text = "Extract Files..";
+            this.extractContextMenu.Click += new System.EventHandler(this.extractFilesMenu_Click);
             // 
             // removeContextMenu
             // 

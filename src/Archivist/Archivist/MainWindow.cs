@@ -37,7 +37,7 @@ namespace Archivist {
         private void openArchiveMenu_Click(object sender, EventArgs e) {
             OpenFileDialog openDialog = new OpenFileDialog();
             openDialog.Title = "Open Archive";
-            openDialog.Filter = "Dark Ages Data Archive (*.DAT)|*.DAT";
+            openDialog.Filter = "Dark Ages Data Archive (*.DAT)|*.DAT;*.dat";
             openDialog.Multiselect = false;
             openDialog.ValidateNames = true;
             openDialog.CheckFileExists = true;
@@ -177,7 +177,14 @@ namespace Archivist {
         }
 
         private void newArchiveMenu_Click(object sender, EventArgs e) {
-
+            selectedArchive = new DATArchive();
+            currentState.Clear();
+            fileCountLabel.Text = "0 Files";
+            fileSizeLabel.Text = "0 Bytes";
+            UpdateListView();
+            UpdateFindCombo();
+            this.Text = "Sapphire - [Untitled]";
+            statusLabel.Text = "New data archive created.";
         }
 
         private void aboutMenu_Click(object sender, EventArgs e) {
@@ -216,8 +223,8 @@ namespace Archivist {
 
         private void extractWorker_DoWork(object sender, DoWorkEventArgs e) {
             ExtractParams param = (ExtractParams)e.Argument;
-            if ( !param.ExtractPath.EndsWith("\\") )
-                param.ExtractPath += "\\";
+            if ( !param.ExtractPath.EndsWith(Path.DirectorySeparatorChar.ToString()) )
+                param.ExtractPath += Path.DirectorySeparatorChar;
             extractWorker.ReportProgress(0, new ProgressInfo(param.Archive.FileName, param.Entries[0].Name, param.ExtractPath));
             for ( int i = 0; i < param.Entries.Length; i++ ) {
                 extractWorker.ReportProgress(i * 100 / param.Entries.Length, new ProgressInfo(param.Archive.FileName, param.Entries[i].Name, param.ExtractPath));
