@@ -160,6 +160,12 @@ namespace Archivist.Tests {
             Assert.Equal(4, list.Groups[".EPF"].Items.Count);
             Assert.True(type.Enabled);
             Assert.Equal(new[] { "All Files", "EPF Files", "PAL Files" }, type.Items.Cast<string>());
+
+            Click("groupFileTypesMenu");
+            Open(ArchiveTests.WriteArchive(folder, "other.dat", Tuple.Create("one.bmp", new byte[] { 1 }), Tuple.Create("two.bmp", new byte[] { 2 })));
+            Click("groupFileTypesMenu");
+            Assert.Equal(new[] { ".BMP" }, list.Groups.Cast<ListViewGroup>().Select(g => g.Name));
+            Assert.Equal(2, list.Groups[".BMP"].Items.Count);
         }
 
         [Fact]
@@ -229,6 +235,26 @@ namespace Archivist.Tests {
             Assert.Equal(Enumerable.Repeat((byte)7, 1000), File.ReadAllBytes(Path.Combine(output, "hair01.epf")));
             Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(Path.Combine(output, "Abc.pal")));
             Assert.Equal(4, Directory.GetFiles(output).Length);
+
+            // a file that can't be written, as a folder of that name is in the way: the failure is shown
+            Directory.Delete(output, true);
+            Directory.CreateDirectory(Path.Combine(output, "abc.epf"));
+            string shown = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 20;
+            timer.Tick += delegate {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Extraction Failed");
+                if ( box == null )
+                    return;
+                timer.Stop();
+                shown = box.Text;
+                box.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            Extract("extractAllMenu", false);
+            timer.Stop();
+            Assert.Equal("Extraction Failed", shown);
+            Assert.Equal(new[] { Path.Combine(output, "hair01.epf") }, Directory.GetFiles(output));
         }
 
         [Fact]

@@ -119,8 +119,8 @@ namespace Archivist {
 
         private void groupFileTypesMenu_Click(object sender, EventArgs e) {
             if ( groupFileTypesMenu.Checked ) {
-                if ( groups != null )
-                    archiveList.Groups.AddRange(groups);
+                if ( selectedArchive != null )
+                    UpdateListView();
                 UpdateFindCombo();
                 findTypeCombo.Enabled = true;
             } else {
@@ -255,6 +255,8 @@ namespace Archivist {
             progressWindow.Close();
             this.Enabled = true;
             this.Focus();
+            if ( e.Error != null )
+                MessageBox.Show(this, e.Error.Message, "Extraction Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 
