@@ -11,7 +11,6 @@ namespace Archivist {
     public partial class MainWindow : Form {
         private DATArchive selectedArchive = null;
         private List<DATFileEntry> currentState = new List<DATFileEntry>();
-        private ListViewGroup[] groups;
         private List<int> findIndicies = new List<int>();
         private int findIndex = 0;
         private static ExtractProgressDialog progressWindow;
@@ -124,11 +123,6 @@ namespace Archivist {
                 UpdateFindCombo();
                 findTypeCombo.Enabled = true;
             } else {
-                if ( archiveList.Groups.Count > 0 ) {
-                    groups = new ListViewGroup[archiveList.Groups.Count];
-                    archiveList.Groups.CopyTo(groups, 0);
-                } else
-                    groups = null;
                 findTypeCombo.Items.Clear();
                 findTypeCombo.Enabled = false;
                 archiveList.Groups.Clear();
